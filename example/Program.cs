@@ -13,7 +13,11 @@ class Program {
         if (File.Exists(file)) {
             set.ReadXml(file);
         }
-        int genID = set.TPR.Count + 1;
+        // New records follow the highest GenID, so a removed record leaves no GenID to reuse.
+        int genID = 1;
+        foreach (TPRDataSet.TPRRow row in set.TPR) {
+            if (!row.IsGenIDNull()) genID = Math.Max(genID, row.GenID + 1);
+        }
 
         set.TPR.AddTPRRow(genID, "Bridge", "Bridge over the river", new DateTime(2027, 3, 1), 18, "12 months",
             "City Council", "1 Main Street", "Riverside", 1200m, 800m, 5000m, 250000m, 1500m, 7500m,
@@ -27,8 +31,11 @@ class Program {
         set.TPR.AddTPRRow(partial);
 
         foreach (TPRDataSet.TPRRow row in set.TPR) {
+            string id = row.IsGenIDNull() ? "(not set)" : row.GenID.ToString();
+            string shortName = row.IsNameOfProjectShortNull() ? "(not set)" : row.NameOfProjectShort;
+            string client = row.IsClientNameNull() ? "(not set)" : row.ClientName;
             string directCost = row.IsDirectCostNull() ? "(not set)" : row.DirectCost.ToString();
-            Console.WriteLine($"{row.GenID}\t{row.NameOfProjectShort}\t{row.ClientName}\t{directCost}");
+            Console.WriteLine($"{id}\t{shortName}\t{client}\t{directCost}");
         }
 
         set.WriteXml(file, XmlWriteMode.WriteSchema);
