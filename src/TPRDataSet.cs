@@ -35,9 +35,9 @@ namespace ProBIDplus {
             this.InitClass();
             // A single handler instance serves both collections. Any removal from either one
             // re-binds the typed table field.
-            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
-            this.Tables.CollectionChanged += schemaChangedHandler1;
-            this.Relations.CollectionChanged += schemaChangedHandler1;
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            this.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
             this.EndInit();
         }
         
