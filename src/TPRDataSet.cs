@@ -1845,5 +1845,3 @@ namespace ProBIDplus {
         }
     }
 }
-
-#pragma warning restore 1591
